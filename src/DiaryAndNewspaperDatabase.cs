@@ -492,15 +492,12 @@ public class DiaryAndNewspaperDatabase : MonoBehaviour {
 	{
 		switch(newspaperIdIn)
 		{
-			// Cases 0 to 2 are written as literals. They equal ElenaNewspaper, EmiliaNewspaper and
-			// RayNewspaper only as long as those three stay first in the enum.
-			case 0:
+			case (int)DiaryAndNewspaperDatabase.NewpaperArticleEnums.ElenaNewspaper:
 				return ReturnElenaArticle();
-			case 1:
+			case (int)DiaryAndNewspaperDatabase.NewpaperArticleEnums.EmiliaNewspaper:
 				return ReturnEmiliaArticle();
-			case 2:
+			case (int)DiaryAndNewspaperDatabase.NewpaperArticleEnums.RayNewspaper:
 				return ReturnRayCaseArticle();
-			// Cases from here on are enum casts, so they follow the enum if it is reordered.
 			case (int)DiaryAndNewspaperDatabase.NewpaperArticleEnums.EdgarNewspaper:
 				return ReturnEdgarArticle();
 			case (int)DiaryAndNewspaperDatabase.NewpaperArticleEnums.CaiaNewspaper:
