@@ -6,7 +6,7 @@ using System.Linq;
 using Xunit;
 
 /// <summary>
-/// Runs each job of DiaryAndNewspaperDatabase with the real classes wired as the game's scene
+/// Runs DiaryAndNewspaperDatabase with the real classes wired as the game's scene
 /// wires them: one ally, a UI manager with its notification manager, and the database.
 /// </summary>
 public class DiaryAndNewspaperDatabaseTests
